@@ -46,14 +46,14 @@ namespace Baby.Control
         /// </summary>
         public static readonly DependencyProperty PressedBackgroundProperty =
             DependencyProperty.Register("PressedBackground", typeof(Brush),
-            typeof(BabyButtonControl), new UIPropertyMetadata((new SolidColorBrush(Colors.LightBlue))));
+            typeof(BabyButtonControl), new UIPropertyMetadata(new SolidColorBrush(Colors.LightBlue)));
         /// <summary>
         /// 禁用时的颜色 属性
         /// </summary>
         public static readonly DependencyProperty EnabledBackgroundProperty =
             DependencyProperty.Register("EnabledBackground",
             typeof(Brush), typeof(BabyButtonControl),
-            new UIPropertyMetadata((new SolidColorBrush(Colors.LightBlue))));
+            new UIPropertyMetadata(new SolidColorBrush(Colors.LightBlue)));
 
         /// <summary>
         /// Without this override the control keeps the plain Button style and ignores its own theme

@@ -18,7 +18,7 @@ namespace Baby.Control
 
         public static readonly DependencyProperty PressedBackgroundProperty =
             DependencyProperty.Register("PressedBackground", typeof(Brush),
-            typeof(BabyTabItemControl), new UIPropertyMetadata((new SolidColorBrush(Colors.LightBlue))));
+            typeof(BabyTabItemControl), new UIPropertyMetadata(new SolidColorBrush(Colors.LightBlue)));
         /// <summary>
         /// Without this override tab items use the stock TabItem style and never show these
         /// brushes.
